@@ -39,6 +39,22 @@ namespace Sunny.UI
 
     public class UIComboBox : ComboBox
     {
+        //列表自绘：Mono 自带的列表画不出中文
+        public UIComboBox()
+        {
+            DrawMode = DrawMode.OwnerDrawFixed;
+            ItemHeight = 26;
+        }
+
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            e.DrawBackground();
+            if (e.Index >= 0)
+            {
+                TextRenderer.DrawText(e.Graphics, GetItemText(Items[e.Index]), e.Font, e.Bounds, e.ForeColor, TextFormatFlags.VerticalCenter);
+            }
+        }
+
         public Color FillColor { get => BackColor; set => BackColor = value; }
         public ContentAlignment TextAlignment { get; set; }
         public UIStyle Style { get; set; }
