@@ -18,6 +18,7 @@ namespace fenmeza.Tests
             Assert.Equal(200, found.code);
             Assert.Equal(name, found.result);
             Assert.NotEqual(200, client.CertificateContrast("never-" + name).code);
+            client.HelloWorld(name);
             client.Close();
         }
     }
