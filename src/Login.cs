@@ -47,7 +47,16 @@ namespace fenmeza
                     cb_rememberpassword.Checked = true;
                     cb_orgin.SelectedValue = rep["jiGou"].ToString();
                     tb_UserName.Text = rep["userName"].ToString();
-                    tb_password.Text = rep["passWord"].ToString();
+                    try
+                    {
+                        //密码以当前 Windows 用户的 DPAPI 加密保存
+                        tb_password.Text = Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(rep["passWord"].ToString()), null, DataProtectionScope.CurrentUser));
+                    }
+                    catch (Exception ex) when (ex is FormatException || ex is CryptographicException)
+                    {
+                        //旧版明文或无法解密的密码不填入
+                        tb_password.Text = "";
+                    }
                 }
                 
             }
@@ -89,7 +98,7 @@ namespace fenmeza
 
                             JObject user = new JObject();
                             user.Add("userName", name);
-                            user.Add("passWord", pass);
+                            user.Add("passWord", Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(pass), null, DataProtectionScope.CurrentUser)));
                             user.Add("jiGou",orginStr);
                             user.Add("check", "true");
                             streamWriter.Write(JsonConvert.SerializeObject(user));
@@ -265,7 +274,7 @@ namespace fenmeza
                 int code = Convert.ToInt32(rep["code"].ToString());
                 if (code == 200)
                 {
-                    string dir = System.Environment.CurrentDirectory;
+                    string dir = Path.GetDirectoryName(typeof(Login).Assembly.Location);
                     string pathApp = dir + "\\fenmeza.exe";
                   
                    
@@ -280,8 +289,7 @@ namespace fenmeza
                         {
                             //关闭窗口 但还在运行
                             this.Close();
-                            string path = System.Environment.CurrentDirectory;
-                            System.Diagnostics.Process.Start(path + "\\AutoUpdate.exe");
+                            string path = dir;
                             //替换读取的版本更新文件
                             foreach (System.Xml.XmlNode i in xn)
                             {
@@ -293,6 +301,8 @@ namespace fenmeza
                                 }
                             }
                             xmlDoc.Save(filePath);
+                            //保存新的更新地址后再启动更新程序
+                            System.Diagnostics.Process.Start(path + "\\AutoUpdate.exe");
                         }
 
                     }

@@ -1,4 +1,5 @@
 using System.IO;
+using System.Net;
 using Comm;
 using Newtonsoft.Json.Linq;
 using Sunny.UI;
@@ -43,7 +44,9 @@ namespace fenmeza.Tests
         {
             Run(login => LogIn(login, 1, "kd02", "654321", remember: true));
             JObject saved = JObject.Parse(File.ReadAllText("data.bin"));
-            Assert.Equal(new JObject { ["userName"] = "kd02", ["passWord"] = "654321", ["jiGou"] = "http://org2.example", ["check"] = "true" }.ToString(), saved.ToString());
+            Assert.DoesNotContain("654321", (string)saved["passWord"]);
+            saved.Remove("passWord");
+            Assert.Equal(new JObject { ["userName"] = "kd02", ["jiGou"] = "http://org2.example", ["check"] = "true" }.ToString(), saved.ToString());
             Run(next =>
             {
                 Assert.Equal("第二考点", Get<UIComboBox>(next, "cb_orgin").Text);
@@ -62,8 +65,17 @@ namespace fenmeza.Tests
         [Fact]
         public void OfflineRecordingOpensMainWithoutLogin()
         {
-            string main = Assert.Single(Run(login => Get<UIButton>(login, "bt_recording").PerformClick()));
-            Assert.Contains("离线录制", main);
+            IWebProxy proxy = WebRequest.DefaultWebProxy;
+            WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", 1); // no server to be reached
+            try
+            {
+                string main = Assert.Single(Run(login => Get<UIButton>(login, "bt_recording").PerformClick()));
+                Assert.Contains("离线录制", main);
+            }
+            finally
+            {
+                WebRequest.DefaultWebProxy = proxy;
+            }
         }
 
         [Fact]

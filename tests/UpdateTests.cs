@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
@@ -28,6 +29,7 @@ namespace fenmeza.Tests
             JArray newer = JArray.Parse(shipped);
             newer[0]["sysVersion"] = "9.9.9.9";
             File.WriteAllText(versions, newer.ToString());
+            Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Dir, "elsewhere")).FullName;
             try
             {
                 string ask = Assert.Single(Run(null, DialogResult.Yes));
@@ -38,6 +40,7 @@ namespace fenmeza.Tests
             }
             finally
             {
+                Environment.CurrentDirectory = Dir;
                 File.WriteAllText(versions, shipped);
                 File.Copy(Path.Combine(Dir, "UpdateList.xml"), UpdateList, true);
             }
