@@ -289,7 +289,6 @@ namespace fenmeza
                         {
                             //关闭窗口 但还在运行
                             this.Close();
-                            string path = dir;
                             //替换读取的版本更新文件
                             foreach (System.Xml.XmlNode i in xn)
                             {
@@ -302,7 +301,7 @@ namespace fenmeza
                             }
                             xmlDoc.Save(filePath);
                             //保存新的更新地址后再启动更新程序
-                            System.Diagnostics.Process.Start(path + "\\AutoUpdate.exe");
+                            System.Diagnostics.Process.Start(dir + "\\AutoUpdate.exe");
                         }
 
                     }
