@@ -116,27 +116,27 @@ namespace fenmeza
 
                         //获取选中的机构所对应的名称
                         DataTable dt = PublicMethod.stringDatatable(JsonConvert.SerializeObject(cb_orgin.Tag));
-                        string orginName = dt.Select("companyName='" + cb_orgin.Text.ToString().Replace("'", "''") + "'")[0]["componyCode"].ToString();
+                        string orginCode = dt.Select("companyName='" + cb_orgin.Text.ToString().Replace("'", "''") + "'")[0]["componyCode"].ToString();
 
                         //解析token
 
                         string str = loginInfo["result"].ToString();
 
                         string[] Base64Code = str.Split('.');//token分割为三部分，取中间的部分
-                        string playload = Base64Code[1];                      
-                        string urlDeocde = playload.Length % 4 == 0 ? playload : playload + "====".Substring((playload.Length % 4));
-                        string fixBase64 = urlDeocde.Replace('_', '/').Replace('-', '+');
+                        string payload = Base64Code[1];                      
+                        string urlDecode = payload.Length % 4 == 0 ? payload : payload + "====".Substring((payload.Length % 4));
+                        string fixBase64 = urlDecode.Replace('_', '/').Replace('-', '+');
 
                         //将base64转换为json
 
                         byte[] outputb = Convert.FromBase64String(fixBase64);   
-                        string orgStr = System.Text.Encoding.UTF8.GetString(outputb);
+                        string payloadJson = System.Text.Encoding.UTF8.GetString(outputb);
                         
                         //解析json字符串
-                        JObject jo = JObject.Parse(orgStr);
+                        JObject jo = JObject.Parse(payloadJson);
                        
 
-                        Main main = new Main(orginName,cb_orgin.Text, "1", jo["admName"].ToString());
+                        Main main = new Main(orginCode,cb_orgin.Text, "1", jo["admName"].ToString());
                         this.Hide();
                         main.ShowDialog();
                         Application.ExitThread();
