@@ -71,8 +71,8 @@ namespace fenmeza
 
         private void bt_denglu_Click(object sender, EventArgs e)
         {
-            string name = Convert.ToString(tb_UserName.Text);
-            string pass = Convert.ToString(tb_password.Text);
+            string name = tb_UserName.Text;
+            string pass = tb_password.Text;
 
             if (cb_orgin.SelectedValue != null)
             {
@@ -80,7 +80,7 @@ namespace fenmeza
 
                 if (!string.IsNullOrWhiteSpace(name) && !string.IsNullOrWhiteSpace(pass))
                 {
-                    string login = PublicMethod.HttpGet(string.Format($"{orginStr}"+"/api/UserLogin/Token?userName={0}&passWord={1}", tb_UserName.Text, PublicMethod.Encrypt(tb_password.Text.Trim())),"");
+                    string login = PublicMethod.HttpGet(string.Format(orginStr + "/api/UserLogin/Token?userName={0}&passWord={1}", tb_UserName.Text, PublicMethod.Encrypt(tb_password.Text.Trim())),"");
                     
                     JObject loginInfo = JObject.Parse(login);
                     int code = Convert.ToInt32(loginInfo["code"].ToString());
@@ -114,9 +114,9 @@ namespace fenmeza
                         #endregion
                         
 
-                        //获取选中的机构所对应的名称
+                        //获取选中的机构所对应的编号
                         DataTable dt = PublicMethod.stringDatatable(JsonConvert.SerializeObject(cb_orgin.Tag));
-                        string orginCode = dt.Select("companyName='" + cb_orgin.Text.ToString().Replace("'", "''") + "'")[0]["componyCode"].ToString();
+                        string orginCode = dt.Select("companyName='" + cb_orgin.Text.Replace("'", "''") + "'")[0]["componyCode"].ToString();
 
                         //解析token
 
@@ -186,8 +186,8 @@ namespace fenmeza
 
                 if (dataInfo.code == 200)
                 {
-                    string companyWai = PublicMethod.Decrypt(dataInfo.result.ToString());
-                    dt = PublicMethod.stringDatatable(companyWai.ToString());
+                    string companyWai = PublicMethod.Decrypt(dataInfo.result);
+                    dt = PublicMethod.stringDatatable(companyWai);
                     this.cb_orgin.ValueMember = "componyUrl";
                     this.cb_orgin.DisplayMember = "companyName";
                     this.cb_orgin.Tag = dt;
@@ -249,8 +249,7 @@ namespace fenmeza
 
         public static bool IsConnectedInternet()
         {
-            int Description = 0;
-            return InternetGetConnectedState(out Description, 0);
+            return InternetGetConnectedState(out _, 0);
         }
 
         private void Login_Load_1(object sender, EventArgs e)
@@ -265,7 +264,7 @@ namespace fenmeza
                 System.Xml.XmlDocument xmlDoc = new System.Xml.XmlDocument();
                 string filePath = System.Windows.Forms.Application.StartupPath + "\\UpdateList.xml";
                 xmlDoc.Load(filePath);
-                System.Xml.XmlNode xn = ((System.Xml.XmlNode)xmlDoc.SelectSingleNode("AutoUpdater")).ChildNodes.Item(1);
+                System.Xml.XmlNode xn = xmlDoc.SelectSingleNode("AutoUpdater").ChildNodes.Item(1);
 
                 //读取服务器最新版本信息
 
